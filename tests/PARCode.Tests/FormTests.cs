@@ -47,8 +47,7 @@ namespace PARCode.Tests
         private void RightClickMenu(RichTextBox aBox, string aItemName)
         {
             Message lMessage = Message.Create(aBox.Handle, 0x007B, aBox.Handle, new IntPtr(-1));
-            object[] lArgs = { lMessage };
-            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aBox, lArgs);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(aBox, new object[] { lMessage });
             aBox.ContextMenuStrip.Items[aItemName].PerformClick();
             aBox.ContextMenuStrip.Close();
             Application.DoEvents();
@@ -89,13 +88,19 @@ namespace PARCode.Tests
             Assert.Equal(IconBytes((System.Drawing.Icon)lExpected), lIcon);
         }
 
+        // Each convert button with its source box, a line for it, its target box and what that line becomes.
+        public static readonly object[][] Conversions =
+        {
+            new object[] { "btnEncrypt", "rtboxDecryptedCode", "12345678 9abcdef0", "rtboxEncryptedCode", "12345678 9ABCDEF0" },
+            new object[] { "btnDecrypt", "rtboxEncryptedCode", "abcdef01 23456789", "rtboxDecryptedCode", "ABCDEF01 23456789" },
+            new object[] { "btnPCSX2D", "rtboxDecryptedCode", "2012d0a8 0000ffff", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff" },
+            new object[] { "btnParD", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff", "rtboxDecryptedCode", "2012d0a8 0000ffff" },
+            new object[] { "btnPCSX2E", "rtboxEncryptedCode", "2012d0a8 0000ffff", "rtboxPCSX2Code", "patch=1,EE,2012D0A8,extended,0000FFFF" },
+            new object[] { "btnParE", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff", "rtboxEncryptedCode", "2012D0A8 0000FFFF" },
+        };
+
         [Theory]
-        [InlineData("btnEncrypt", "rtboxDecryptedCode", "12345678 9abcdef0", "rtboxEncryptedCode", "12345678 9ABCDEF0")]
-        [InlineData("btnDecrypt", "rtboxEncryptedCode", "abcdef01 23456789", "rtboxDecryptedCode", "ABCDEF01 23456789")]
-        [InlineData("btnPCSX2D", "rtboxDecryptedCode", "2012d0a8 0000ffff", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff")]
-        [InlineData("btnParD", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff", "rtboxDecryptedCode", "2012d0a8 0000ffff")]
-        [InlineData("btnPCSX2E", "rtboxEncryptedCode", "2012d0a8 0000ffff", "rtboxPCSX2Code", "patch=1,EE,2012D0A8,extended,0000FFFF")]
-        [InlineData("btnParE", "rtboxPCSX2Code", "patch=1,EE,2012d0a8,extended,0000ffff", "rtboxEncryptedCode", "2012D0A8 0000FFFF")]
+        [MemberData(nameof(Conversions))]
         public void ConvertButton_WritesTheConvertedLineIntoItsTargetBox(string aButton, string aSource, string aInput, string aTarget, string aExpected)
         {
             Box(aSource).Text = aInput;
@@ -105,45 +110,30 @@ namespace PARCode.Tests
             Assert.Equal(new[] { aExpected, "" }, Box(aTarget).Lines);
         }
 
-        // Each convert button with its source box and target box.
-        private static readonly string[][] conversions =
-        {
-            new[] { "btnEncrypt", "rtboxDecryptedCode", "rtboxEncryptedCode" },
-            new[] { "btnDecrypt", "rtboxEncryptedCode", "rtboxDecryptedCode" },
-            new[] { "btnPCSX2D", "rtboxDecryptedCode", "rtboxPCSX2Code" },
-            new[] { "btnParD", "rtboxPCSX2Code", "rtboxDecryptedCode" },
-            new[] { "btnPCSX2E", "rtboxEncryptedCode", "rtboxPCSX2Code" },
-            new[] { "btnParE", "rtboxPCSX2Code", "rtboxEncryptedCode" },
-        };
-
         [Fact]
         public void ConvertButton_LeavesTheTargetBoxAsItWasWhenTheSourceHoldsOnlyBlanks()
         {
-            foreach (string[] lConversion in conversions)
+            foreach (object[] lConversion in Conversions)
             {
-                Box(lConversion[2]).Text = "kept";
-                Box(lConversion[1]).Text = " \t\n ";
+                Box((string)lConversion[3]).Text = "kept";
+                Box((string)lConversion[1]).Text = " \t\n ";
 
-                Press(lConversion[0]);
+                Press((string)lConversion[0]);
 
-                Assert.Equal("kept", Box(lConversion[2]).Text);
+                Assert.Equal("kept", Box((string)lConversion[3]).Text);
             }
         }
 
         [Fact]
         public void ConvertButton_WritesOneLineForEachSourceLine()
         {
-            foreach (string[] lConversion in conversions)
+            foreach (object[] lConversion in Conversions)
             {
-                string lCode = lConversion[1] == "rtboxPCSX2Code" ? "patch=1,EE,12345678,extended,9abcdef0" : "12345678 9abcdef0";
-                Box(lConversion[1]).Text = lCode + "\nnot a code\n// note";
+                Box((string)lConversion[1]).Text = lConversion[2] + "\nnot a code\n// note";
 
-                Press(lConversion[0]);
+                Press((string)lConversion[0]);
 
-                string[] lLines = Box(lConversion[2]).Lines;
-                Assert.Equal(4, lLines.Length);
-                Assert.NotEqual("", lLines[0]);
-                Assert.Equal(new[] { "", "// note", "" }, lLines.Skip(1));
+                Assert.Equal(new[] { (string)lConversion[4], "", "// note", "" }, Box((string)lConversion[3]).Lines);
             }
         }
 
