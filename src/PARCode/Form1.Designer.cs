@@ -81,7 +81,7 @@ namespace PARCode
             // 
             // toolStripMenuItem_Undo
             // 
-            this.toolStripMenuItem_Undo.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem_Undo.Name = "toolStripMenuItem_Undo";
             this.toolStripMenuItem_Undo.Size = new System.Drawing.Size(152, 22);
             this.toolStripMenuItem_Undo.Text = "元に戻す";
             this.toolStripMenuItem_Undo.Click += new System.EventHandler(this.toolStripMenuItem_Undo_Click);

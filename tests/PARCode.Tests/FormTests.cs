@@ -191,7 +191,7 @@ namespace PARCode.Tests
             RightClickMenu(lPcsx2, "toolStripMenuItem_Cut");
             Assert.Equal("", lPcsx2.Text);
 
-            RightClickMenu(lPcsx2, "toolStripMenuItem1");
+            RightClickMenu(lPcsx2, "toolStripMenuItem_Undo");
             Assert.Equal("patch=1,EE,2012d0a8,extended,0000ffff", lPcsx2.Text);
             Assert.Equal("untouched", lDecrypted.Text);
         }
